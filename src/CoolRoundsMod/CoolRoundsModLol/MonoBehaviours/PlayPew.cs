@@ -1,0 +1,12 @@
+using UnityEngine;
+
+namespace CoolRoundsModLol.MonoBehaviours
+{
+    class PlayPew
+    {
+        public static void Play()
+        {
+            AudioSource.PlayClipAtPoint(Assets.PewClip, Vector3.zero);
+        }
+    }
+}

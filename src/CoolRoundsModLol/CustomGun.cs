@@ -1,10 +1,7 @@
 using UnboundLib;
 using HarmonyLib;
 using UnityEngine;
-using UnboundLib.GameModes;
-using ModdingUtils.MonoBehaviours;
 using System.Linq;
-using ModdingUtils.RoundsEffects;
 
 namespace CoolRoundsModLol.MonoBehaviours
 {
